@@ -8,7 +8,6 @@ using Kernel_BOLibrary;
 using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 
 
 

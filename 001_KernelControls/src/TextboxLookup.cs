@@ -6,7 +6,6 @@ using KernelBaseSF;
 
 using MicroFour.StrataFrame.Tools;
 using MicroFour.StrataFrame.Business;
-using MicroFour.StrataFrame.Windows;
 using MicroFour.StrataFrame.UI;
 using MicroFour.StrataFrame.UI.Windows;
 using MicroFour.StrataFrame.UI.Windows.Forms;

@@ -6,9 +6,6 @@ using System.Resources;
 using System.Transactions;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Business;
-using MicroFour.StrataFrame.StoredProcedures;
-using MicroFour.StrataFrame.Utility;
-using MicroFour.StrataFrame.Reports;
 
 namespace KernelBaseSF
 {
@@ -30,16 +27,19 @@ namespace KernelBaseSF
         public DataTable _dtBeforeSave = new DataTable();
         public KernelBO():base()
 		{
+            this.ConcurrencyException += new ConcurrencyExceptionEventHandler(KernelBO_ConcurrencyException);
 		}
 
         public KernelBO(System.ComponentModel.IContainer container)
             : base(container)
         {
+            this.ConcurrencyException += new ConcurrencyExceptionEventHandler(KernelBO_ConcurrencyException);
         }
 
         public KernelBO(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
             : base(info, context)
 		{
+            this.ConcurrencyException += new ConcurrencyExceptionEventHandler(KernelBO_ConcurrencyException);
 		}
 
 
@@ -70,7 +70,7 @@ namespace KernelBaseSF
             SqlStr = "Select * FROM " + myTable + " WHERE " + myKey + " = '" + myValue.Trim() + "'";
             SqlCommand sc = new SqlCommand();
             sc.CommandType = CommandType.Text;
-            sc.CommandText = string.Format("Select * From {0}", TableNameAndSchema);
+            sc.CommandText = SqlStr;
             this.FillDataTable(sc);
 
         }

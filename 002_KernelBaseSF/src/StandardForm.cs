@@ -5,9 +5,6 @@ using System.Resources;
 using System.Transactions;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Business;
-using MicroFour.StrataFrame.StoredProcedures;
-using MicroFour.StrataFrame.Utility;
-using MicroFour.StrataFrame.Reports;
 
 namespace KernelBaseSF
 {

@@ -10,10 +10,8 @@ namespace Kernel_BOLibrary
 	using System.Runtime.Serialization;
 
 	using MicroFour.StrataFrame;
-	using MicroFour.StrataFrame.Configuration;
 	using MicroFour.StrataFrame.Business;
 	using MicroFour.StrataFrame.Data;
-	using MicroFour.StrataFrame.Resources;
 	using MicroFour.StrataFrame.Security;
 	using MicroFour.StrataFrame.UI.Windows.Forms;
 

@@ -9,7 +9,6 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.UI.Windows.Forms;
-using MicroFour.StrataFrame.DataAccess;
 using MicroFour.StrataFrame;
 
 namespace Kernel_BOLibrary

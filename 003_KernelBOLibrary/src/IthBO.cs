@@ -9,7 +9,6 @@ using System.Security.Permissions;
 using MicroFour.StrataFrame;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Business;
-using MicroFour.StrataFrame.Business.Data;
 using MicroFour.StrataFrame.Security;
 using MicroFour.StrataFrame.UI.Windows.Forms;
 

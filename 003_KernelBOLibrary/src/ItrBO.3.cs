@@ -3,7 +3,6 @@ using System.ComponentModel;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Security;
-using MicroFour.StrataFrame.Configuration;
 using System.Xml.Serialization;
 using MicroFour.StrataFrame.UI.Windows.Forms;
 

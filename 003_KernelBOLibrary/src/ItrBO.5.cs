@@ -7,7 +7,6 @@ namespace Kernel_BOLibrary
     /// <summary>
     /// Business Object for ITR
     /// </summary>
-	[Serializable()]
 	public partial class ItrBO : BusinessLayer
 	{
 		#region Delegates and Events

@@ -9,11 +9,9 @@ using System.Data;
 using System.Resources;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.Data;
-using MicroFour.StrataFrame.Configuration;
 
 namespace Kernel_BOLibrary
 {
-	[Serializable()]
 	public partial class ItrBO : BusinessLayer
 	{
 		/// <summary>

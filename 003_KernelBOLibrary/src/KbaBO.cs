@@ -4,10 +4,8 @@ using System.Data;
 using System.Data.SqlClient;
 using MicroFour.StrataFrame;
 using MicroFour.StrataFrame.Data;
-using MicroFour.StrataFrame.Configuration;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.Security;
-using MicroFour.StrataFrame.Resources;
 
 
 // This is the additional namespace that needs to be referenced.

@@ -13,7 +13,6 @@ namespace Kernel_BOLibrary
 
     /// This business class is serializable.
     /// </summary>
-	[Serializable()]
 	public partial class KmaBO : KernelBaseSF.KernelBO
 	{
 		#region Class Properties

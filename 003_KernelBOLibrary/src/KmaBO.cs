@@ -1,6 +1,5 @@
 using System;
 using MicroFour.StrataFrame.Business;
-using MicroFour.StrataFrame.Configuration;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Security;
 using MicroFour.StrataFrame.UI.Windows.Forms;

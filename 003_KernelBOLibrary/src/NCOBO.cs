@@ -9,7 +9,6 @@ using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Security;
 using MicroFour.StrataFrame;
-using Kernel_CommonMethods;
 
 namespace Kernel_BOLibrary
 {

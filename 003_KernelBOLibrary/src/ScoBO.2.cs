@@ -1,4 +1,3 @@
-using MicroFour.StrataFrame.Base;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.UI.Windows.Forms;
 using System.ComponentModel;

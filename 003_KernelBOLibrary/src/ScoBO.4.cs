@@ -9,7 +9,6 @@ namespace Kernel_BOLibrary
     /// <summary>
     /// BusinessObject Library Documentation
     /// </summary>
-    [Serializable()]
 	public partial class ScoBO : BusinessLayer
 	{
 		#region Property Descriptors

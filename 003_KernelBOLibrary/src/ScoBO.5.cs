@@ -1,10 +1,8 @@
 using System;
 using System.Data.Common;
 using MicroFour.StrataFrame;
-using MicroFour.StrataFrame.Base;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Business;
-using KernelCommonMethods;
 
 namespace Kernel_BOLibrary
 {

@@ -7,19 +7,15 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Resources;
 
-using AppLayerBase;
 using MicroFour.StrataFrame;
 
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Business;
 
-using MicroFour.StrataFrame.Data.SqlClient;
 
-using Kernel_CommonMethods;
 
 using Kernel_BOLibrary;
 
-using LibraryWorkspaces;
 
 namespace Kernel_BOLibrary
 {

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Linq;
 
 using MicroFour.StrataFrame.Business;
-using MicroFour.StrataFrame.Data.Common;
 using MicroFour.StrataFrame.Security;
 using MicroFour.StrataFrame.UI.Windows.Forms;
 

@@ -8,9 +8,7 @@ namespace Kernel_BOLibrary{
 
 	using MicroFour.StrataFrame;
 	using MicroFour.StrataFrame.Data;
-	using MicroFour.StrataFrame.Data.SqlClient;
 	using MicroFour.StrataFrame.Business;
-	using MicroFour.StrataFrame.Configuration;
 	using MicroFour.StrataFrame.Security;
 	using MicroFour.StrataFrame.UI.Windows.Forms;
 

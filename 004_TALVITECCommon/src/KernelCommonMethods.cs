@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Repository;
 
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.Data;
-using MicroFour.StrataFrame.UI.WindowsForms;
 
 using Kernel_BOLibrary;
 using Kernel_App;
@@ -379,17 +378,14 @@ namespace TALVITECCommon
             return messageBoxString;
         }
         /// <summary>
-        /// Periods are YYYYMM. Each one is rounded to whole years before it is multiplied by 12, so
-        /// the month part counts only through rounding. For example, 202406 and 202307 become 2024
-        /// and 2023, giving 12. A month part of 50 or more rounds the year up.
+        /// Periods are YYYYMM. The difference is counted in months: each period becomes
+        /// year * 12 + month. For example, 202406 and 202307 give 11.
         /// </summary>
         public static int PerDiff(int period1, int period2)
         {
-            decimal iPer1 = (decimal)period1;
-            decimal iPer2 = (decimal)period2;
-            decimal iPeryrs1 = Math.Round((iPer1 / 100), 0, MidpointRounding.AwayFromZero) * 12;
-            decimal iPeryrs2 = Math.Round((iPer2 / 100), 0, MidpointRounding.AwayFromZero) * 12;
-            return (int)(iPeryrs1 - iPeryrs2);
+            int iPer1 = (period1 / 100) * 12 + period1 % 100;
+            int iPer2 = (period2 / 100) * 12 + period2 % 100;
+            return iPer1 - iPer2;
         }
         /// <summary>
         /// Adds periods to a YYYYMM period. For example, 202311 plus 3 in a 12-period year gives

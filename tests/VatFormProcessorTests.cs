@@ -1,0 +1,25 @@
+using TALVITECCommon;
+using Xunit;
+
+namespace Kernel.Tests
+{
+    public class VatFormProcessorTests
+    {
+        [Fact]
+        public void TotalsPerCodeWithTheRateOfTheFirstCall()
+        {
+            VatFormProcessor vat = new VatFormProcessor();
+            vat.VatUpdate("S ", 20.0, 100.0, 20.0);
+            vat.VatUpdate("Z", 0.0, 50.0, 0.0);
+            vat.VatUpdate("S", 17.5, 10.0, 2.0);
+
+            Assert.Equal("S", vat.GetVatCode(0));
+            Assert.Equal(20.0, vat.GetVatRate(0));
+            Assert.Equal(110.0, vat.GetVatGood(0));
+            Assert.Equal(22.0, vat.GetVatVal(0));
+            Assert.Equal("Z", vat.GetVatCode(1));
+            Assert.Equal(50.0, vat.GetVatGood(1));
+            Assert.Equal(" ", vat.GetVatCode(2));
+        }
+    }
+}
