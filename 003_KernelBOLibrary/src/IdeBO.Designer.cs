@@ -521,7 +521,7 @@ namespace Kernel_BOLibrary
                     myIdeToUse.CopyDataFrom(IdeFromFind, BusinessCloneDataType.ClearAndFillFromCompleteTable);
                     myItrToUse.CopyDataFrom(ItrFromFind, BusinessCloneDataType.ClearAndFillFromCompleteTable);
                 }
-                if (myIdeToUse.Count == 0 || myItr.Count == 0)
+                if (myIdeToUse.Count == 0 || myItrToUse.Count == 0)
                 {
                     // no stock to do
                     continue;

@@ -303,12 +303,10 @@ namespace Kernel_BOLibrary
 
                             AddBrokenRule("ITR_CUSORD", "Customer Order No is mandatory");
                         }
-                        // A missing delivery reference is reported under ITR_CUSORD with the
-                        // order-number message, the same as the check above.
                         if (myBO.SMA_MANDEL && this.ITR_DELREF.Trim().Length == 0)
                         {
 
-                            AddBrokenRule("ITR_CUSORD", "Customer Order No is mandatory");
+                            AddBrokenRule("ITR_DELREF", "Delivery Reference is mandatory");
                         }
                     }
                 }

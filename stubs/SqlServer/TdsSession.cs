@@ -238,7 +238,8 @@ namespace SqlServerStandIn
                 {
                     RpcCall call = new RpcCall();
                     int length = r.ReadUInt16();
-                    call.Name = length == 0xFFFF ? (r.ReadUInt16() == 10 ? "sp_executesql" : "unsupported system procedure") : Chars(r, length);
+                    if (length != 0xFFFF) call.Name = Chars(r, length);
+                    else { int id = r.ReadUInt16(); call.Name = id == 10 ? "sp_executesql" : "system procedure " + id; }
                     r.ReadUInt16();   // option flags
                     while (r.BaseStream.Position < message.Length)
                     {
@@ -325,7 +326,7 @@ namespace SqlServerStandIn
         static string Run(Action work)
         {
             try { work(); return null; }
-            catch (Exception e) when (!(e is IOException || e is SocketException))
+            catch (Exception e)
             {
                 return string.Join(": ", e.Message.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
             }
@@ -354,7 +355,7 @@ namespace SqlServerStandIn
             Token(w, 0xE3, e);
         }
 
-        void Error(TdsWriter w, string message)
+        static void Error(TdsWriter w, string message)
         {
             if (message.Length > 4000) message = message.Substring(0, 4000);
             TdsWriter e = new TdsWriter();
