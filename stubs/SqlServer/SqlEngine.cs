@@ -33,8 +33,9 @@ namespace SqlServerStandIn
 
         public SqlEngine(string file)
         {
-            // Mono.Data.Sqlite sets the journal mode on every open (Delete unless told otherwise).
-            connection = new SqliteConnection("Data Source=" + file + ";Journal Mode=WAL");
+            // Mono.Data.Sqlite sets the journal mode on every open (Delete unless told otherwise). A writer
+            // waits for another session's transaction up to 20 s, inside SqlClient's 30 s command timeout.
+            connection = new SqliteConnection("Data Source=" + file + ";Journal Mode=WAL;Default Timeout=20");
             connection.Open();
             Run("PRAGMA busy_timeout = 20000");
         }
@@ -45,11 +46,11 @@ namespace SqlServerStandIn
             Run("CREATE TABLE IF NOT EXISTS _procedures (name TEXT PRIMARY KEY COLLATE NOCASE, params TEXT, body TEXT)");
         }
 
-        public bool InTransaction { get; private set; }
-
-        public void Begin() { Run("BEGIN IMMEDIATE"); InTransaction = true; }
-        public void Commit() { InTransaction = false; Run("COMMIT"); }
-        public void Rollback() { InTransaction = false; Run("ROLLBACK"); }
+        /// <summary>IMMEDIATE: the transaction holds the write lock from the start, so its writes can't fail on
+        /// another session's; other writers wait (busy timeout), readers go on (WAL).</summary>
+        public void Begin() { Run("BEGIN IMMEDIATE"); }
+        public void Commit() { Run("COMMIT"); }
+        public void Rollback() { Run("ROLLBACK"); }
 
         public void Dispose() { connection.Dispose(); }
 

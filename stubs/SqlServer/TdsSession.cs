@@ -41,12 +41,12 @@ namespace SqlServerStandIn
         {
             try
             {
+                db = new SqlEngine(file);
                 byte type, status;
                 byte[] message;
                 while ((message = Receive(out type, out status)) != null)
                 {
                     TdsWriter w = new TdsWriter();
-                    if (db == null && type != 0x12) db = new SqlEngine(file);
                     if ((status & 0x18) != 0) Reset(w, (status & 0x08) != 0);
                     int newPacketSize = packetSize;
                     switch (type)
