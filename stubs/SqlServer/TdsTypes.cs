@@ -1,5 +1,6 @@
 // Stand-in for SQL Server: the TDS data types it sends (result columns) and reads (RPC parameter values).
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Text;
@@ -49,7 +50,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>The type for a column without a usable declared type, from the values SQLite gave.</summary>
-        public static ColType FromValues(System.Collections.Generic.List<object[]> rows, int column)
+        public static ColType FromValues(List<object[]> rows, int column)
         {
             bool text = false, real = false, blob = false, big = false;
             foreach (object[] row in rows)

@@ -388,7 +388,7 @@ namespace MicroFour.StrataFrame.Business
             current = null;
         }
 
-        /// <summary>Empties the table and gives it these columns, in this order (computed columns stay).</summary>
+        /// <summary>Empties the table and gives it these columns and types, in this order (computed columns stay).</summary>
         void Reshape(List<string> names, List<Type> types)
         {
             DataTable t = CurrentDataTable;
@@ -398,8 +398,7 @@ namespace MicroFour.StrataFrame.Business
                 DataColumn column = t.Columns[i];
                 if (column.Expression.Length > 0) continue;
                 int k = names.FindIndex(n => string.Equals(n, column.ColumnName, StringComparison.OrdinalIgnoreCase));
-                if (k < 0) t.Columns.Remove(column);
-                else if (column.DataType != types[k]) column.DataType = types[k];
+                if (k < 0 || column.DataType != types[k]) t.Columns.Remove(column);
             }
             for (int i = 0; i < names.Count; i++)
             {
@@ -435,6 +434,7 @@ namespace MicroFour.StrataFrame.Business
                 }
                 if (brokenRules.Count > 0) return SaveUndoResult.FailedValidation;
                 OnBeforeSave(new BeforeSaveUndoEventArgs());
+                if (rows.All(r => r.RowState == DataRowState.Unchanged)) return SaveUndoResult.Success;
                 return Run((connection, transaction) => Write(rows, connection, transaction));
             }
             finally
