@@ -197,9 +197,11 @@ namespace Kernel.Tests
                 Assert.Contains("Bank Code cannot be blank", shown);
 
                 shown = null;
-                Ui.WhenShown(f => Ui.MessageText(f) != null, f => { shown = Ui.MessageText(f); f.Close(); });
-                TALVITEC001.ShowBrokenRules(new Dictionary<BusinessLayer, BrokenRulesCollection> { { clean, clean.BrokenRules } });
-                Ui.Pump();
+                using (Ui.WhenShown(f => Ui.MessageText(f) != null, f => { shown = Ui.MessageText(f); f.Close(); }))
+                {
+                    TALVITEC001.ShowBrokenRules(new Dictionary<BusinessLayer, BrokenRulesCollection> { { clean, clean.BrokenRules } });
+                    Ui.Pump();
+                }
                 Assert.Null(shown);
             });
         }

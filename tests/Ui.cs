@@ -39,7 +39,7 @@ namespace Kernel.Tests
         /// Once a visible form that matches opens, runs answer on it (which should close it).
         /// Call before the code that shows the modal window.
         /// </summary>
-        public static void WhenShown(Func<Form, bool> match, Action<Form> answer)
+        public static IDisposable WhenShown(Func<Form, bool> match, Action<Form> answer)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 150;
@@ -52,6 +52,7 @@ namespace Kernel.Tests
                 answer(f);
             };
             timer.Start();
+            return timer;
         }
 
         public static T Find<T>(Control root, string name) where T : Control

@@ -229,13 +229,24 @@ namespace MicroFour.StrataFrame.Business
             }
         }
 
-        /// <summary>Appends a row of empty values, makes it current and sets its defaults.</summary>
+        /// <summary>
+        /// Appends a row of empty values, makes it current and sets its defaults. An integer key
+        /// gets a temporary value below zero and below every key held (-1, -2, ...), so unsaved
+        /// rows tell apart; the save replaces it with the identity the database gives.
+        /// </summary>
         public void Add()
         {
             DataTable t = CurrentDataTable;
             DataRow row = t.NewRow();
             foreach (DataColumn column in t.Columns)
                 if (column.Expression.Length == 0) row[column] = EmptyValue(column.DataType);
+            DataColumn key = PrimaryKeyField.Length > 0 ? t.Columns[PrimaryKeyField] : null;
+            TypeCode keyCode = key == null ? TypeCode.Empty : Type.GetTypeCode(key.DataType);
+            if (keyCode >= TypeCode.SByte && keyCode <= TypeCode.Int64)
+            {
+                long lowest = LiveRows().Select(r => r[key]).Where(v => v != DBNull.Value).Select(Convert.ToInt64).DefaultIfEmpty(0).Min();
+                row[key] = Convert.ChangeType(Math.Min(lowest, 0) - 1, key.DataType);
+            }
             t.Rows.Add(row);
             current = row;
             OnSetDefaultValues();
