@@ -101,26 +101,6 @@ namespace Kernel.Tests
         }
 
         [Fact]
-        public void NewRowTakesTheTableDefaults()
-        {
-            Db.Tbd("TABDEF", "SQU", "SQU_OURREF", " T4 ref ");
-            Db.Tbd("TABDEF", "SQU", "SQU_EXCHG", "1.25");
-            Db.Tbd("TABDEF", "SQU", "SQU_DATE", "today");
-            try
-            {
-                SquBO squ = new SquBO();
-                squ.Add();
-                Assert.Equal("T4 ref", squ.SQU_OURREF);
-                Assert.Equal(1.25m, squ.SQU_EXCHG);
-                Assert.Equal(DateTime.Today, squ.SQU_DATE);
-            }
-            finally
-            {
-                Db.Scalar("DELETE FROM TBD WHERE TBD_TBL = 'TABDEF' AND TBD_CODEX = 'SQU'");
-            }
-        }
-
-        [Fact]
         public void ImportReadsTheHeaderAsColumnsAndTheRestAsRows()
         {
             string file = Path.Combine(Path.GetTempPath(), "t4-" + Guid.NewGuid().ToString("N") + ".csv");

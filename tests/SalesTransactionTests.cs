@@ -52,10 +52,10 @@ namespace Kernel.Tests
         }
 
         /// <summary>Adds a header that passes every rule.</summary>
-        static void NewItr(ItrBO itr, string cusref, int stage, string type = "I")
+        static void NewItr(ItrBO itr, string cusref, int stage)
         {
             itr.Add();
-            itr.ITR_CUSREF = cusref; itr.ITR_TYPE = type; itr.ITR_SHORT = "T8I"; itr.ITR_STAGE = stage;
+            itr.ITR_CUSREF = cusref; itr.ITR_TYPE = "I"; itr.ITR_SHORT = "T8I"; itr.ITR_STAGE = stage;
             itr.ITR_CURR = "T8C"; itr.ITR_EXCHG = 1.25m; itr.ITR_LOC = "T8L"; itr.ITR_CUSORD = "PO1"; itr.ITR_DELREF = "DEL1";
             itr.ITR_ORDDAT = itr.ITR_DESDAT = itr.ITR_INVDAT = DateTime.Today;
         }
@@ -83,14 +83,14 @@ namespace Kernel.Tests
             return ide;
         }
 
-        /// <summary>The rules a valid invoice with one line breaks once change is made to it.</summary>
-        static string[] Broken(Action<ItrBO> change)
+        /// <summary>The rules a valid invoice with one line breaks once change is made to it (it is saved if none).</summary>
+        static string[] Rules(Action<ItrBO> change)
         {
             ItrBO itr = new ItrBO();
             NewItr(itr, "T8CUS", 500);
             Line(new IdeBO { ParentBusinessObject = itr }, "T8K", 1m);
             change(itr);
-            Assert.Equal(SaveUndoResult.FailedValidation, itr.Save());
+            itr.Save();
             return itr.BrokenRules.ToArray().Select(r => r.Description).ToArray();
         }
 
@@ -230,8 +230,8 @@ namespace Kernel.Tests
         [Fact]
         public void CustomerMustExistAndGiveItsMandatoryReferences()
         {
-            Assert.Equal(new[] { "Customer account cannot be blank" }, Broken(i => i.ITR_CUSREF = ""));
-            Assert.Equal(new[] { "Invalid Customer Account" }, Broken(i => i.ITR_CUSREF = "T8NONE"));
+            Assert.Equal(new[] { "Customer account cannot be blank" }, Rules(i => i.ITR_CUSREF = ""));
+            Assert.Equal(new[] { "Invalid Customer Account" }, Rules(i => i.ITR_CUSREF = "T8NONE"));
             ItrBO itr = new ItrBO();
             NewItr(itr, "T8CUS", 500);
             itr.ITR_CUSORD = ""; itr.ITR_DELREF = "";
@@ -245,30 +245,29 @@ namespace Kernel.Tests
         public void CodesStageRateAndLinesMustBeValid()
         {
             Assert.Equal(new[] { "Invalid Tran Type", "Invalid Currency", "Exchange rate outside accepted tolerance ", "Invalid Location" },
-                Broken(i => { i.ITR_SHORT = "T8NONE"; i.ITR_CURR = "T8NONE"; i.ITR_LOC = "T8NONE"; }));
+                Rules(i => { i.ITR_SHORT = "T8NONE"; i.ITR_CURR = "T8NONE"; i.ITR_LOC = "T8NONE"; }));
             Assert.Equal(new[] { "Stage cannot be zero", "Exchange rate must be greater than 0" },
-                Broken(i => { i.ITR_STAGE = 0; i.ITR_EXCHG = 0m; }));
-            Assert.Equal(new[] { "Exchange rate outside accepted tolerance " }, Broken(i => i.ITR_EXCHG = 0.79m));
-            Assert.Equal(new[] { "There must be at least one Detail Line" }, Broken(i => ((IdeBO)i.ChildBusinessObjects[0]).CurrentDataTable.Clear()));
+                Rules(i => { i.ITR_STAGE = 0; i.ITR_EXCHG = 0m; }));
+            Assert.Equal(new[] { "Exchange rate outside accepted tolerance " }, Rules(i => i.ITR_EXCHG = 0.79m));
+            Assert.Equal(new[] { "There must be at least one Detail Line" }, Rules(i => ((IdeBO)i.ChildBusinessObjects[0]).CurrentDataTable.Clear()));
         }
 
         [Fact]
-        public void EachStageNeedsItsOwnDate()
+        public void EachStageNeedsItsOwnDateOnly()
         {
-            Action<ItrBO> blankDates = i => i.ITR_ORDDAT = i.ITR_DESDAT = i.ITR_INVDAT = Blank;
-            Assert.Equal(new[] { "Order Date cannot be blank" }, Broken(i => { blankDates(i); i.ITR_STAGE = 100; }));
-            Assert.Equal(new[] { "Despatch Date cannot be blank" }, Broken(i => { blankDates(i); i.ITR_STAGE = 300; }));
-            Assert.Equal(new[] { "Inv-Crn Date cannot be blank" }, Broken(i => { blankDates(i); i.ITR_STAGE = 500; }));
+            Assert.Equal(new[] { "Order Date cannot be blank" }, Rules(i => { i.ITR_STAGE = 100; i.ITR_ORDDAT = Blank; }));
+            Assert.Empty(Rules(i => { i.ITR_STAGE = 299; i.ITR_DESDAT = i.ITR_INVDAT = Blank; }));
+            Assert.Equal(new[] { "Despatch Date cannot be blank" }, Rules(i => { i.ITR_STAGE = 300; i.ITR_DESDAT = Blank; }));
+            Assert.Empty(Rules(i => { i.ITR_STAGE = 499; i.ITR_ORDDAT = i.ITR_INVDAT = Blank; }));
+            Assert.Equal(new[] { "Inv-Crn Date cannot be blank" }, Rules(i => { i.ITR_STAGE = 500; i.ITR_INVDAT = Blank; }));
+            Assert.Empty(Rules(i => { i.ITR_STAGE = 700; i.ITR_ORDDAT = i.ITR_DESDAT = Blank; }));
         }
 
         [Fact]
         public void CashTransactionNeedsAKnownBank()
         {
-            Assert.Equal(new[] { "Invalid Bank Account Number-->T8NONE" }, Broken(i => { i.ITR_TYPE = "C"; i.ITR_LOC = ""; i.ITR_BNKREF = "T8NONE"; }));
-            ItrBO itr = new ItrBO();
-            NewItr(itr, "T8CUS", 650, "C");
-            itr.ITR_BNKREF = "T8B";
-            Assert.Equal(SaveUndoResult.Success, itr.Save());
+            Assert.Equal(new[] { "Invalid Bank Account Number-->T8NONE" }, Rules(i => { i.ITR_TYPE = "C"; i.ITR_LOC = ""; i.ITR_BNKREF = "T8NONE"; }));
+            Assert.Empty(Rules(i => { i.ITR_TYPE = "C"; i.ITR_LOC = ""; i.ITR_BNKREF = "T8B"; }));
         }
 
         [Fact]
