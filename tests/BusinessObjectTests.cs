@@ -17,13 +17,6 @@ namespace Kernel.Tests
             string c = Db.Connection;
         }
 
-        /// <summary>The values of a column among the loaded rows that start with prefix, trimmed and sorted.</summary>
-        static string[] Mine(BusinessLayer bo, string column, string prefix)
-        {
-            return bo.CurrentDataTable.Rows.Cast<DataRow>().Select(r => r[column].ToString().Trim())
-                .Where(v => v.StartsWith(prefix)).OrderBy(v => v).ToArray();
-        }
-
         [Fact]
         public void KbaNewRowSavesWithItsKeyAndFillsByStockAndLocation()
         {
@@ -57,9 +50,9 @@ namespace Kernel.Tests
 
             BmaBO found = new BmaBO();
             found.BmaFillByName("T3 SUPPLIER TWO");
-            Assert.Equal(new[] { "T3B2" }, Mine(found, "BMA_SUPREF", "T3"));
+            Assert.Equal(new[] { "T3B2" }, Db.Mine(found, "BMA_SUPREF", "T3"));
             found.BmaFillByRef("T3B1");
-            Assert.Equal(new[] { "T3 Supplier One" }, Mine(found, "BMA_NAME", "T3"));
+            Assert.Equal(new[] { "T3 Supplier One" }, Db.Mine(found, "BMA_NAME", "T3"));
         }
 
         [Fact]
@@ -75,7 +68,7 @@ namespace Kernel.Tests
             Assert.Equal(1, found.Count);
             Assert.Equal("Y", found.DOC_MODULE);
             found.DocFillByModule("Z");
-            Assert.Equal(new[] { "T3D1", "T3D2" }, Mine(found, "DOC_SHORT", "T3D"));
+            Assert.Equal(new[] { "T3D1", "T3D2" }, Db.Mine(found, "DOC_SHORT", "T3D"));
         }
 
         [Fact]
@@ -86,11 +79,11 @@ namespace Kernel.Tests
 
             NccBO found = new NccBO();
             found.NccFillBs();
-            Assert.Equal(new[] { "T3N1" }, Mine(found, "NCC_CODE", "T3N"));
+            Assert.Equal(new[] { "T3N1" }, Db.Mine(found, "NCC_CODE", "T3N"));
             found.NccFillPAndL();
-            Assert.Equal(new[] { "T3N2" }, Mine(found, "NCC_CODE", "T3N"));
+            Assert.Equal(new[] { "T3N2" }, Db.Mine(found, "NCC_CODE", "T3N"));
             found.NccFillAll();
-            Assert.Equal(new[] { "T3N1", "T3N2", "T3N3" }, Mine(found, "NCC_CODE", "T3N"));
+            Assert.Equal(new[] { "T3N1", "T3N2", "T3N3" }, Db.Mine(found, "NCC_CODE", "T3N"));
             found.NccFillByCode("T3N3");
             Assert.Equal(1, found.Count);
             Assert.Equal(3m, found.NCC_TYPE);
@@ -104,7 +97,7 @@ namespace Kernel.Tests
 
             KpiBO found = new KpiBO();
             found.KpiFillByType(31);
-            Assert.Equal(new[] { "T3P31", "T3P31" }, Mine(found, "KPI_CODE001", ""));
+            Assert.Equal(new[] { "T3P31", "T3P31" }, Db.Mine(found, "KPI_CODE001", ""));
             found.KpiZap();
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM KPI")));
         }
@@ -121,11 +114,11 @@ namespace Kernel.Tests
                 NcoBO ncoAll = new NcoBO();
                 ncoAll.NcoFillAll();
                 Assert.Equal(Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM NCO")), ncoAll.Count);
-                Assert.Equal(new[] { "T3C" }, Mine(ncoAll, "NCO_COMP", "T3"));
+                Assert.Equal(new[] { "T3C" }, Db.Mine(ncoAll, "NCO_COMP", "T3"));
                 LcoBO lcoAll = new LcoBO();
                 lcoAll.LcoFillAll();
                 Assert.Equal(Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM LCO")), lcoAll.Count);
-                Assert.Equal(new[] { "T3 Company" }, Mine(lcoAll, "LCO_NAME", "T3"));
+                Assert.Equal(new[] { "T3 Company" }, Db.Mine(lcoAll, "LCO_NAME", "T3"));
             }
             finally
             {

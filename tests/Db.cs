@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
+using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.Data;
 using SqlServerStandIn;
 
@@ -61,6 +63,13 @@ namespace Kernel.Tests
                 ad.Fill(t);
                 return t;
             }
+        }
+
+        /// <summary>The values of a column among the loaded rows that start with prefix, trimmed and sorted.</summary>
+        public static string[] Mine(BusinessLayer bo, string column, string prefix)
+        {
+            return bo.CurrentDataTable.Rows.Cast<DataRow>().Select(r => r[column].ToString().Trim())
+                .Where(v => v.StartsWith(prefix)).OrderBy(v => v).ToArray();
         }
 
         /// <summary>A code-table row (TBD) for the rules that look codes up.</summary>

@@ -18,13 +18,6 @@ namespace Kernel.Tests
             string c = Db.Connection;
         }
 
-        /// <summary>The values of a column among the loaded rows that start with prefix, trimmed and sorted.</summary>
-        static string[] Mine(BusinessLayer bo, string column, string prefix)
-        {
-            return bo.CurrentDataTable.Rows.Cast<DataRow>().Select(r => r[column].ToString().Trim())
-                .Where(v => v.StartsWith(prefix)).OrderBy(v => v).ToArray();
-        }
-
         static string[] Rules(BusinessLayer bo)
         {
             return bo.BrokenRules.ToArray().Select(r => r.FieldName + ": " + r.Description).ToArray();
@@ -78,7 +71,7 @@ namespace Kernel.Tests
                 ScoBO all = new ScoBO();
                 all.ScoFillAll();
                 Assert.Equal(Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SCO")), all.Count);
-                Assert.Equal(new[] { "T4L" }, Mine(all, "SCO_DEFLOC", "T4"));
+                Assert.Equal(new[] { "T4L" }, Db.Mine(all, "SCO_DEFLOC", "T4"));
             }
             finally
             {
@@ -115,7 +108,7 @@ namespace Kernel.Tests
             Assert.Equal("T4I1", found.ITR_CUSREF.Trim());
             IdeBO lines = new IdeBO();
             lines.IdeFillByItrpk(itr.ITR_PK);
-            Assert.Equal(new[] { "T4L1", "T4L2" }, Mine(lines, "IDE_STKDESC", "T4L"));
+            Assert.Equal(new[] { "T4L1", "T4L2" }, Db.Mine(lines, "IDE_STKDESC", "T4L"));
             lines.IdeFillByIdePK(ide.IDE_PK);
             Assert.Equal(1, lines.Count);
             Assert.Equal(ide.IDE_PK, lines.IDE_PK);
@@ -134,7 +127,7 @@ namespace Kernel.Tests
 
             CmaBO found = new CmaBO();
             found.CmaFillAll();
-            Assert.Equal(new[] { "T4B1", "T4B2" }, Mine(found, "CMA_BNKREF", "T4B"));
+            Assert.Equal(new[] { "T4B1", "T4B2" }, Db.Mine(found, "CMA_BNKREF", "T4B"));
             found.CmaFillByBnkref("T4B2");
             Assert.Equal(1, found.Count);
             Assert.Equal("T4 Second Bank", found.CMA_NAME.Trim());
@@ -201,9 +194,9 @@ namespace Kernel.Tests
             Assert.True(found.Seek("SCP_CURR = 'T4SE' AND SCP_STKREF = 'T4SK1'"));
             Assert.Equal("T4 Widget", found.KMA_STKDESC);
             found.ScpFillBySearch("T4SU", "");
-            Assert.Equal(new[] { "T4SK1", "T4SK2" }, Mine(found, "SCP_STKREF", "T4S"));
+            Assert.Equal(new[] { "T4SK1", "T4SK2" }, Db.Mine(found, "SCP_STKREF", "T4S"));
             found.ScpFillBySearch("", "T4SK1");
-            Assert.Equal(new[] { "T4SE", "T4SU" }, Mine(found, "SCP_CURR", "T4S"));
+            Assert.Equal(new[] { "T4SE", "T4SU" }, Db.Mine(found, "SCP_CURR", "T4S"));
             found.ScpFillBySearch("T4SU", "T4SK2");
             Assert.Equal(1, found.Count);
             Assert.Equal("T4 Gadget", found.KMA_STKDESC);
