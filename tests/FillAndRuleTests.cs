@@ -200,6 +200,16 @@ namespace Kernel.Tests
             found.ScpFillBySearch("T4SU", "T4SK2");
             Assert.Equal(1, found.Count);
             Assert.Equal("T4 Gadget", found.KMA_STKDESC);
+
+            // An edited price stays joined to its stock item, and a second one for it is refused.
+            found.SCP_PRICE0 = 7m;
+            Assert.Equal(SaveUndoResult.Success, found.Save());
+            found.ScpFillAll();
+            Assert.True(found.Seek("SCP_CURR = 'T4SU' AND SCP_STKREF = 'T4SK2'"));
+            Assert.Equal(7m, found.SCP_PRICE0);
+            scp = new ScpBO();
+            scp.Add(); scp.SCP_CURR = "T4SU"; scp.SCP_STKREF = "T4SK2"; scp.SCP_PRICE0 = 1m;
+            Assert.Equal(SaveUndoResult.FailedValidation, scp.Save());
         }
 
         [Fact]

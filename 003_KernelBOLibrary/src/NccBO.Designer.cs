@@ -8,6 +8,7 @@ using MicroFour.StrataFrame;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Business;
 using MicroFour.StrataFrame.UI.Windows.Forms;
+using KernelCommonMethods;
 
 // <Generated> Do not modify this file. All changes should go in .cs file of 
 // partial classes.

@@ -3,6 +3,7 @@ using System.Data.Common;
 using MicroFour.StrataFrame;
 using MicroFour.StrataFrame.Data;
 using MicroFour.StrataFrame.Business;
+using KernelCommonMethods;
 
 namespace Kernel_BOLibrary
 {

@@ -15,6 +15,34 @@ namespace Kernel_BOLibrary
 	[Serializable()]
 	public partial class SmaBO : KernelBO
 	{	
+		#region Public Primary Key Class
+		/// <summary>
+		/// Defines a strongly typed primary key class for working with
+		/// the SMA table.
+		/// </summary>
+		[Serializable()]
+		public partial class SmaBOPrimaryKey : PrimaryKey
+		{
+			#region Public Primary Key Constructors
+			/// <summary>
+			/// If called will instantiate a primary key object for
+			/// the SMA table.
+			/// </summary>
+			public SmaBOPrimaryKey(Int32 smaPk) 
+			{
+				// The key name must be exactly "SMA_PK", as listed in _PrimaryKeyFields and the
+				// field maps, or key lookups will not match the column.
+				_PrimaryKeyValues.Add("SMA_PK", smaPk);
+			}
+	
+			/// <summary>
+			/// Instantiates a primary key object with a pre-populated
+			/// set of properties.
+			/// </summary>
+			public SmaBOPrimaryKey(PropertyDictionary properties) : base(properties) { }
+			#endregion
+		}
+		#endregion
 	
 		#region Public Metadata Enum
 		/// <summary>

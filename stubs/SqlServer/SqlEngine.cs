@@ -38,6 +38,9 @@ namespace SqlServerStandIn
             connection = new SqliteConnection("Data Source=" + file + ";Journal Mode=WAL;Default Timeout=20");
             connection.Open();
             Run("PRAGMA busy_timeout = 20000");
+            // A join through SQLite's automatic index misses 'A' = 'A  ' under the collation below; SQL Server
+            // ignores trailing spaces in joins as in WHERE.
+            Run("PRAGMA automatic_index = OFF");
         }
 
         /// <summary>Once per file: the table of procedures.</summary>

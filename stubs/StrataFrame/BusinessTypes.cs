@@ -64,6 +64,18 @@ namespace MicroFour.StrataFrame.Business
         public override void SetValue(object component, object value) { property.SetValue(component, value, null); }
     }
 
+    /// <summary>Field names and their values.</summary>
+    public class PropertyDictionary : Dictionary<string, object> { }
+
+    /// <summary>The primary-key values of one row, by field name.</summary>
+    public class PrimaryKey
+    {
+        protected PropertyDictionary _PrimaryKeyValues;
+
+        public PrimaryKey() { _PrimaryKeyValues = new PropertyDictionary(); }
+        public PrimaryKey(PropertyDictionary properties) { _PrimaryKeyValues = properties; }
+    }
+
     public class PropertyDescriptorDictionary : Dictionary<string, FieldPropertyDescriptor>
     {
         public PropertyDescriptorDictionary(int capacity) : base(capacity) { }
