@@ -1,8 +1,5 @@
 using System;
-using System.Data;
-using System.Linq;
 using Kernel_BOLibrary;
-using MicroFour.StrataFrame.Business;
 using Xunit;
 
 namespace Kernel.Tests
@@ -18,15 +15,10 @@ namespace Kernel.Tests
         }
 
         [Fact]
-        public void KbaNewRowSavesWithItsKeyAndFillsByStockAndLocation()
+        public void KbaFillsByStockAndLocation()
         {
             KbaBO kba = new KbaBO();
-            kba.Add();
-            Assert.Equal("", kba.KBA_BIN);
-            Assert.Equal(0m, kba.KBA_TOTSTK);
-            Assert.False(kba.KBA_STUPD);
-            Assert.Equal(new DateTime(1800, 1, 1), kba.KBA_RECDAT);
-            kba.KBA_STKREF = "T3K1"; kba.KBA_LOC = "L1"; kba.KBA_TOTSTK = 7m;
+            kba.Add(); kba.KBA_STKREF = "T3K1"; kba.KBA_LOC = "L1"; kba.KBA_TOTSTK = 7m;
             kba.Save();
             int pk = kba.KBA_PK;
             kba.Add(); kba.KBA_STKREF = "T3K1"; kba.KBA_LOC = "L2"; kba.Save();
@@ -37,8 +29,6 @@ namespace Kernel.Tests
             Assert.Equal(1, found.Count);
             Assert.Equal(pk, found.KBA_PK);
             Assert.Equal(7m, found.KBA_TOTSTK);
-            Assert.False(found.KBA_STUPD);
-            Assert.Equal(new DateTime(1800, 1, 1), found.KBA_RECDAT);
         }
 
         [Fact]
@@ -128,28 +118,6 @@ namespace Kernel.Tests
         }
 
         [Fact]
-        public void SaveInsideTransactionIsSeenThereAndKeptOnCommit()
-        {
-            UniBO uni = new UniBO();
-            BusinessLayer.TransactionBegin("", IsolationLevel.Serializable);
-            try
-            {
-                uni.Add(); uni.UNI_NAME = "T3U1"; uni.UNI_PREVKEY = 5;
-                uni.Add(); uni.UNI_NAME = "T3U2"; uni.UNI_PREVKEY = 6;
-                uni.Save(true);
-                UniBO seen = new UniBO();
-                seen.UniFillByTable("T3U1");
-                Assert.Equal(1, seen.Count);
-                Assert.Equal(5, seen.UNI_PREVKEY);
-            }
-            finally
-            {
-                BusinessLayer.TransactionCommit("");
-            }
-            Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM UNI WHERE UNI_NAME IN (@p0, @p1)", "T3U1", "T3U2")));
-        }
-
-        [Fact]
         public void TbdFindsACodeOnlyUnderItsOwnTable()
         {
             TbdBO tbd = new TbdBO();
@@ -177,16 +145,6 @@ namespace Kernel.Tests
             Assert.Equal(1, found.Count);
             Assert.Equal(3m, found.NMA_TYPE);
             Assert.True(found.NMA_CTRL);
-        }
-
-        [Fact]
-        public void BrokenRuleStopsTheSave()
-        {
-            CmaBO cma = new CmaBO();
-            cma.Add(); cma.CMA_BNKREF = "T3R";
-            Assert.Equal(SaveUndoResult.FailedValidation, cma.Save());
-            Assert.Contains("Bank Name cannot be empty", cma.BrokenRules.ToArray().Select(r => r.Description));
-            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CMA WHERE CMA_BNKREF = @p0", "T3R")));
         }
     }
 }

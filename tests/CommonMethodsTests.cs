@@ -190,13 +190,13 @@ namespace Kernel.Tests
             try
             {
                 MyAppData.Load();
-                Assert.Equal(Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM TBD WHERE TBD_TBL = 'TABDEF'")), MyAppData.DefaultBO.Count);
+                Assert.Equal(Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM TBD WHERE TBD_TBL = @p0", "TABDEF")), MyAppData.DefaultBO.Count);
                 Assert.Contains(MyAppData.DefaultBO.CurrentDataTable.Rows.Cast<DataRow>(),
                     r => r["TBD_CODEX"].ToString() == "T4X" && r["TBD_CODEW"].ToString() == "T4X_FIELD");
             }
             finally
             {
-                Db.Scalar("DELETE FROM TBD WHERE TBD_TBL = 'TABDEF' AND TBD_CODEX = 'T4X'");
+                Db.Scalar("DELETE FROM TBD WHERE TBD_TBL = @p0 AND TBD_CODEX = @p1", "TABDEF", "T4X");
             }
         }
     }

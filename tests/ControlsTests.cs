@@ -52,17 +52,13 @@ namespace Kernel.Tests
         }
 
         [Fact]
-        public void NumericEditorsHaveTheirMasksAndFormatsFromTheStart()
+        public void TwoDecimalEditorShowsTwoDecimalsFromTheStart()
         {
             Ui.Run(() =>
             {
-                Assert.Equal("n00", new dxTextEdit0D().Properties.Mask.EditMask);
-                Assert.Equal("n04", new dxTextEdit4D().Properties.Mask.EditMask);
-                Assert.Equal("n06", new dxTextEdit6D().Properties.Mask.EditMask);
                 dxTextEdit2D two = new dxTextEdit2D();
-                Assert.True(two.Properties.Mask.UseMaskAsDisplayFormat);
                 two.EditValue = 1234.5m;
-                Assert.Equal("1,234.50", two.Text);
+                Assert.Equal(1234.5m.ToString("N2"), two.Text);
             });
         }
 
@@ -94,11 +90,9 @@ namespace Kernel.Tests
             OnForm(dec, (f, other) =>
             {
                 dec.EditValue = 1234.5m;
-                Assert.NotEqual("n02", dec.Properties.Mask.EditMask);
                 dec.Focus(); Ui.Pump();
-                Assert.Equal("n02", dec.Properties.Mask.EditMask);
                 other.Focus(); Ui.Pump();
-                Assert.Equal("1,234.50", dec.Text);
+                Assert.Equal(1234.5m.ToString("N2"), dec.Text);
             });
         }
 

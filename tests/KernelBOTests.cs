@@ -46,7 +46,7 @@ namespace Kernel.Tests
             }
             finally
             {
-                Db.Scalar("DELETE FROM TBD WHERE TBD_TBL = 'TABDEF' AND TBD_CODEW IN (@p0, @p1, @p2, @p3)", "SMA_U05", "SMA_U10", "SMA_INIDAT", "KMA_U13");
+                Db.Scalar("DELETE FROM TBD WHERE TBD_TBL = @p0 AND TBD_CODEW IN (@p1, @p2, @p3, @p4)", "TABDEF", "SMA_U05", "SMA_U10", "SMA_INIDAT", "KMA_U13");
             }
         }
 

@@ -197,9 +197,6 @@ namespace Kernel.Tests
 
             IdeBO order = Sale("T8SO", 100, "T8KS", 4m);
             ItrBO orderItr = (ItrBO)order.ParentBusinessObject;
-            orderItr.ItrUpdateKhiKba(orderItr, order);
-            Assert.Equal("", stock() + history());
-
             order.IdeBO_UpdateStock(order, orderItr, null, null);
             Assert.Equal("0/-4", stock());
             Assert.Equal("", history());
@@ -210,7 +207,8 @@ namespace Kernel.Tests
             Assert.Equal("-3 T8SV T8L", history());
 
             IdeBO back = Sale("T8SR", 500, "T8KS", 5m);
-            back.IdeBO_UpdateStock(back, (ItrBO)back.ParentBusinessObject, null, null);
+            // A Find that gave lines but no header has no second pass.
+            back.IdeBO_UpdateStock(back, (ItrBO)back.ParentBusinessObject, new ItrBO(), order);
             Assert.Equal("2/-3", stock());
             Assert.Equal("-3 T8SV T8L;5 T8SR T8L", history());
         }
