@@ -1281,7 +1281,6 @@ GO
 CREATE TABLE [dbo].[NMA] (
     NMA_PK int IDENTITY(1,1) PRIMARY KEY,
     NMA_CODE char(10) NULL,
-    NMA_TITLE nvarchar(30) NULL,
     NMA_TYPE decimal(18,2) NULL,
     NMA_CTRL bit NULL
 )

@@ -90,7 +90,7 @@ namespace Kernel.Tests
                     Assert.Equal(2, shown.Rows.Count);
                     Assert.Equal("Grid One", shown.Rows[0].Cells[1].Value.ToString().Trim());
                     Assert.Equal(21m, (decimal)shown.Rows[0].Cells[2].Value);
-                    Assert.Equal(14.5m, decimal.Parse(vue.Columns["SMA_BALOS"].SummaryText, System.Globalization.NumberStyles.Any));
+                    Assert.Equal(14.5m, decimal.Parse(vue.Columns.First(x => x.FieldName == "SMA_BALOS").SummaryText, System.Globalization.NumberStyles.Any));
                 }
             });
         }

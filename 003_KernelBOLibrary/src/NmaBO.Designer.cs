@@ -18,12 +18,11 @@ namespace Kernel_BOLibrary{
 	[Serializable]
 	public partial class NmaBO: BusinessLayer {
 		/// <summary>
-		/// This enum defines all of the fields used within the NmaBO, formatted as "NMA_PK", "NMA_CODE", "NMA_TITLE", "NMA_TYPE", "NMA_CTRL", "CUSTOM_FIELD"
+		/// This enum defines all of the fields used within the NmaBO, formatted as "NMA_PK", "NMA_CODE", "NMA_TYPE", "NMA_CTRL", "CUSTOM_FIELD"
 		/// </summary>
 		public enum NmaBOFieldNames {
 			NMA_PK,
 			NMA_CODE,
-			NMA_TITLE,
 			NMA_TYPE,
 			NMA_CTRL,
 			CUSTOM_FIELD
@@ -84,7 +83,7 @@ namespace Kernel_BOLibrary{
 		}
 
 		protected override string AllFieldNames {
-			get { return "[NMA_PK],[NMA_CODE],[NMA_TITLE],[NMA_TYPE],[NMA_CTRL]"; }
+			get { return "[NMA_PK],[NMA_CODE],[NMA_TYPE],[NMA_CTRL]"; }
 		}
 
 		public override String Database { get { return "KFS"; } }
@@ -93,13 +92,13 @@ namespace Kernel_BOLibrary{
 			get { return _PrimaryKeyFields; }
 		}
 		
-		private static List<string> _AllFieldsList = new List<string>(5);
+		private static List<string> _AllFieldsList = new List<string>(4);
 
 		public override string TableName { get { return "NMA"; } }
 		public override string TableSchema { get { return "dbo"; } }
 
 		protected override DataColumn[] CreateTableSchema(){
-			DataColumn[] columns = new DataColumn[]{new DataColumn("NMA_PK", typeof(int)),new DataColumn("NMA_CODE", typeof(string)),new DataColumn("NMA_TITLE", typeof(string)),new DataColumn("NMA_TYPE", typeof(decimal)),new DataColumn("NMA_CTRL", typeof(bool))};
+			DataColumn[] columns = new DataColumn[]{new DataColumn("NMA_PK", typeof(int)),new DataColumn("NMA_CODE", typeof(string)),new DataColumn("NMA_TYPE", typeof(decimal)),new DataColumn("NMA_CTRL", typeof(bool))};
 			return columns;
 		}
 
@@ -122,35 +121,35 @@ namespace Kernel_BOLibrary{
 			}
 		}
 
-		private static Dictionary<string, DbType> _FieldDbTypes = new Dictionary<string, DbType>(5); 
+		private static Dictionary<string, DbType> _FieldDbTypes = new Dictionary<string, DbType>(4); 
 		public override Dictionary<string, DbType> FieldDbTypes {
 			get {
 				return _FieldDbTypes;
 			}
 		}
 
-		private static BusinessLayerFieldEnumDictionary _FieldEnums = new BusinessLayerFieldEnumDictionary(6); 
+		private static BusinessLayerFieldEnumDictionary _FieldEnums = new BusinessLayerFieldEnumDictionary(5); 
 		public override BusinessLayerFieldEnumDictionary FieldEnums {
 			get {
 				return _FieldEnums;
 			}
 		}
 
-		private static Dictionary<string, int> _FieldLengths = new Dictionary<string, int>(5); 
+		private static Dictionary<string, int> _FieldLengths = new Dictionary<string, int>(4); 
 		public override Dictionary<string, int> FieldLengths {
 			get {
 				return _FieldLengths;
 			}
 		}
 
-		private static Dictionary<string, int> _FieldNativeDbTypes = new Dictionary<string, int>(5); 
+		private static Dictionary<string, int> _FieldNativeDbTypes = new Dictionary<string, int>(4); 
 		public override Dictionary<string, int> FieldNativeDbTypes {
 			get {
 				return _FieldNativeDbTypes;
 			}
 		}
 
-		private static Dictionary<string, string> _FieldPermissionKeys = new Dictionary<string, string>(5); 
+		private static Dictionary<string, string> _FieldPermissionKeys = new Dictionary<string, string>(4); 
 		public override Dictionary<string, string> FieldPermissionKeys {
 			get {
 				return _FieldPermissionKeys;
@@ -177,14 +176,6 @@ namespace Kernel_BOLibrary{
 		public string NMA_CODE {
 			get { return (string)this.CurrentRow["NMA_CODE"]; }
 			set { this.CurrentRow["NMA_CODE"] = value; }
-		}
-
-		[Description("NMA_TITLE")]
-		[BusinessFieldDisplayInEditor]
-		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public string NMA_TITLE {
-			get { return (string)this.CurrentRow["NMA_TITLE"]; }
-			set { this.CurrentRow["NMA_TITLE"] = value; }
 		}
 
 		[Description("NMA_TYPE")]
@@ -223,37 +214,31 @@ namespace Kernel_BOLibrary{
 		#region Custom Property Descriptors
 
 		private static bool _AreCustomDescriptorsEvaluated = false;
-		private static PropertyDescriptorDictionary _PropertyDescriptors = new PropertyDescriptorDictionary(10);
+		private static PropertyDescriptorDictionary _PropertyDescriptors = new PropertyDescriptorDictionary(9);
 		static NmaBO() { 
 			_PropertyDescriptors.Add("NMA_PK", new NmaBO.FieldDescriptor(NmaBOFieldNames.NMA_PK, typeof(int)));
 			_PropertyDescriptors.Add("NMA_CODE", new NmaBO.FieldDescriptor(NmaBOFieldNames.NMA_CODE, typeof(string)));
-			_PropertyDescriptors.Add("NMA_TITLE", new NmaBO.FieldDescriptor(NmaBOFieldNames.NMA_TITLE, typeof(string)));
 			_PropertyDescriptors.Add("NMA_TYPE", new NmaBO.FieldDescriptor(NmaBOFieldNames.NMA_TYPE, typeof(decimal)));
 			_PropertyDescriptors.Add("NMA_CTRL", new NmaBO.FieldDescriptor(NmaBOFieldNames.NMA_CTRL, typeof(bool)));
 			_AllFieldsList.Add("NMA_PK");
 			_AllFieldsList.Add("NMA_CODE");
-			_AllFieldsList.Add("NMA_TITLE");
 			_AllFieldsList.Add("NMA_TYPE");
 			_AllFieldsList.Add("NMA_CTRL");
 			_FieldDbTypes.Add("NMA_PK", DbType.Int32);
 			_FieldDbTypes.Add("NMA_CODE", DbType.AnsiStringFixedLength);
-			_FieldDbTypes.Add("NMA_TITLE", DbType.String);
 			_FieldDbTypes.Add("NMA_TYPE", DbType.Decimal);
 			_FieldDbTypes.Add("NMA_CTRL", DbType.Boolean);
 			_FieldEnums.Add("NMA_PK", NmaBOFieldNames.NMA_PK);
 			_FieldEnums.Add("NMA_CODE", NmaBOFieldNames.NMA_CODE);
-			_FieldEnums.Add("NMA_TITLE", NmaBOFieldNames.NMA_TITLE);
 			_FieldEnums.Add("NMA_TYPE", NmaBOFieldNames.NMA_TYPE);
 			_FieldEnums.Add("NMA_CTRL", NmaBOFieldNames.NMA_CTRL);
 			_FieldEnums.Add("CUSTOM_FIELD", NmaBOFieldNames.CUSTOM_FIELD);
 			_FieldLengths.Add("NMA_PK", 0);
 			_FieldLengths.Add("NMA_CODE", 10);
-			_FieldLengths.Add("NMA_TITLE", 30);
 			_FieldLengths.Add("NMA_TYPE", 0);
 			_FieldLengths.Add("NMA_CTRL", 0);
 			_FieldNativeDbTypes.Add("NMA_PK", 8);
 			_FieldNativeDbTypes.Add("NMA_CODE", 3);
-			_FieldNativeDbTypes.Add("NMA_TITLE", 12);
 			_FieldNativeDbTypes.Add("NMA_TYPE", 5);
 			_FieldNativeDbTypes.Add("NMA_CTRL", 2);
 		}
@@ -279,8 +264,6 @@ namespace Kernel_BOLibrary{
 						return ((NmaBO)component).NMA_PK;
 					case NmaBOFieldNames.NMA_CODE: 
 						return ((NmaBO)component).NMA_CODE;
-					case NmaBOFieldNames.NMA_TITLE: 
-						return ((NmaBO)component).NMA_TITLE;
 					case NmaBOFieldNames.NMA_TYPE: 
 						return ((NmaBO)component).NMA_TYPE;
 					case NmaBOFieldNames.NMA_CTRL: 
@@ -296,9 +279,6 @@ namespace Kernel_BOLibrary{
 						break;
 					case NmaBOFieldNames.NMA_CODE: 
 						((NmaBO)component).NMA_CODE = (string)value;
-						break;
-					case NmaBOFieldNames.NMA_TITLE: 
-						((NmaBO)component).NMA_TITLE = (string)value;
 						break;
 					case NmaBOFieldNames.NMA_TYPE: 
 						((NmaBO)component).NMA_TYPE = (decimal)value;

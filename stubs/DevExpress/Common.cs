@@ -99,9 +99,9 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Data
 {
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum UnboundColumnType { Bound, Decimal }
 
-    public enum SummaryItemType { None, Sum, Min, Max, Count, Average }
+    public enum SummaryItemType { None, Sum }
 }
 
 namespace DevExpress.LookAndFeel

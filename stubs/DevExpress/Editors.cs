@@ -101,15 +101,7 @@ namespace DevExpress.XtraEditors
                 if (Equals(editValue, value)) return;
                 editValue = value;
                 UpdateText();
-                OnEditValueChanged(EventArgs.Empty);
             }
-        }
-
-        public event EventHandler EditValueChanged;
-
-        protected virtual void OnEditValueChanged(EventArgs e)
-        {
-            if (EditValueChanged != null) EditValueChanged(this, e);
         }
 
         protected override void OnEnter(EventArgs e)
@@ -128,15 +120,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnTextChanged(EventArgs e)
         {
-            if (!updating)
-            {
-                object value = ParseText();
-                if (!Equals(value, editValue))
-                {
-                    editValue = value;
-                    OnEditValueChanged(EventArgs.Empty);
-                }
-            }
+            if (!updating) editValue = ParseText();
             base.OnTextChanged(e);
         }
 

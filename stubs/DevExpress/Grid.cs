@@ -108,29 +108,10 @@ namespace DevExpress.XtraGrid.Columns
 
         internal GridColumnCollection(GridView view) { this.view = view; }
 
-        /// <summary>The column bound to the field (case-insensitive), or null.</summary>
-        public GridColumn this[string fieldName]
-        {
-            get { return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)); }
-        }
-
         protected override void InsertItem(int index, GridColumn item)
         {
             item.View = view;
             base.InsertItem(index, item);
-        }
-
-        protected override void SetItem(int index, GridColumn item)
-        {
-            this[index].View = null;
-            item.View = view;
-            base.SetItem(index, item);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].View = null;
-            base.RemoveItem(index);
         }
 
         protected override void ClearItems()
@@ -297,22 +278,14 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        /// <summary>The summary of a column over the rows shown, or null when its field is not there.</summary>
+        /// <summary>The sum of a column over the rows shown, or null when its field is not there.</summary>
         internal object Summarize(GridColumn column)
         {
             if (rebuildPending) Rebuild();
             PropertyDescriptor field = FindField(column.FieldName);
             if (field == null) return null;
-            if (column.SummaryItem.SummaryType == SummaryItemType.Count) return source.Count;
-            object[] values = source.Cast<object>().Select(r => field.GetValue(r)).Where(v => v != null && !(v is DBNull)).ToArray();
-            switch (column.SummaryItem.SummaryType)
-            {
-                case SummaryItemType.Sum: return values.Sum(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
-                case SummaryItemType.Average: return values.Length == 0 ? 0m : values.Average(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
-                case SummaryItemType.Min: return values.Length == 0 ? null : values.OrderBy(v => v, System.Collections.Generic.Comparer<object>.Default).First();
-                case SummaryItemType.Max: return values.Length == 0 ? null : values.OrderBy(v => v, System.Collections.Generic.Comparer<object>.Default).Last();
-                default: return null;
-            }
+            return source.Cast<object>().Select(r => field.GetValue(r)).Where(v => v != null && !(v is DBNull))
+                .Sum(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
         }
 
         protected override void OnHandleCreated(EventArgs e)
@@ -354,19 +327,6 @@ namespace DevExpress.XtraGrid
             return view == null ? null : view.Table;
         }
 
-        static Type UnboundClrType(UnboundColumnType type)
-        {
-            switch (type)
-            {
-                case UnboundColumnType.Integer: return typeof(int);
-                case UnboundColumnType.DateTime: return typeof(DateTime);
-                case UnboundColumnType.String: return typeof(string);
-                case UnboundColumnType.Boolean: return typeof(bool);
-                case UnboundColumnType.Object: return typeof(object);
-                default: return typeof(decimal);
-            }
-        }
-
         void Rebuild()
         {
             rebuildPending = false;
@@ -377,7 +337,7 @@ namespace DevExpress.XtraGrid
                 // An expression the table cannot compute (unknown field, bad syntax) leaves the column empty, as an error cell would.
                 if (c.UnboundType == UnboundColumnType.Bound || c.UnboundExpression.Length == 0 || c.FieldName.Length == 0) continue;
                 if (table == null || table.Columns.Contains(c.FieldName)) continue;
-                try { table.Columns.Add(c.FieldName, UnboundClrType(c.UnboundType), c.UnboundExpression); }
+                try { table.Columns.Add(c.FieldName, typeof(decimal), c.UnboundExpression); }
                 catch (EvaluateException) { }
                 catch (SyntaxErrorException) { }
             }

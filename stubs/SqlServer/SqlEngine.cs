@@ -90,7 +90,7 @@ namespace SqlServerStandIn
                     results.Add(RunStatement(Unmask(Translate(statement), literals), args));
         }
 
-        /// <summary>Runs a stored procedure with the call's arguments; its RETURN value (0 without one).</summary>
+        /// <summary>Runs a stored procedure (AS RETURN (select)) with the call's arguments; its RETURN value.</summary>
         public int CallProcedure(string name, IDictionary<string, object> args, List<StatementResult> results)
         {
             string parameters = null, body = null;
@@ -105,11 +105,6 @@ namespace SqlServerStandIn
             foreach (string p in parameters.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 if (!all.ContainsKey(p)) all[p] = null;
             Match ret = Regex.Match(body, @"^RETURN\b(.*)$", RegexOptions.Singleline | RegexOptions.IgnoreCase);
-            if (!ret.Success)
-            {
-                Execute(body, all, results);
-                return 0;
-            }
             List<StatementResult> value = new List<StatementResult>();
             Execute("SELECT " + ret.Groups[1].Value, all, value);
             object v = value[0].Rows.Count > 0 ? value[0].Rows[0][0] : null;
@@ -230,13 +225,13 @@ namespace SqlServerStandIn
         {
             sql = Regex.Replace(sql, @"\[dbo\]\s*\.\s*|\bdbo\s*\.\s*", "", Opt);
             sql = Regex.Replace(sql, @"\bTRUNCATE\s+TABLE\b", "DELETE FROM", Opt);
-            sql = Regex.Replace(sql, @"\bSCOPE_IDENTITY\s*\(\s*\)|@@IDENTITY\b", "last_insert_rowid()", Opt);
+            sql = Regex.Replace(sql, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", Opt);
             sql = Regex.Replace(sql, @"@\w+", m => m.Value.ToLowerInvariant());
             if (Regex.IsMatch(sql, @"^\s*CREATE\s+TABLE\b", Opt)) return CreateTable(sql);
             // A function's text result has no collation in SQLite; give it SQL Server's.
             Match f;
             int from = 0;
-            while ((f = Regex.Match(sql.Substring(from), @"\b(RTRIM|LTRIM|UPPER|LOWER)\s*\(", Opt)).Success)
+            while ((f = Regex.Match(sql.Substring(from), @"\b(RTRIM|UPPER)\s*\(", Opt)).Success)
             {
                 int i = from + f.Index + f.Length, depth = 1;
                 for (; i < sql.Length && depth > 0; i++) depth += sql[i] == '(' ? 1 : sql[i] == ')' ? -1 : 0;
@@ -264,16 +259,12 @@ namespace SqlServerStandIn
             }
             for (int i = 0; i < columns.Count; i++)
             {
-                string def = Regex.Replace(columns[i], @"\b(NON)?CLUSTERED\b", "", Opt);
-                Match m = Regex.Match(def, @"^(?<col>\[[^\]]+\]|\w+)\s+(?<type>\w+)(?<size>\s*\([^\)]*\))?(?<rest>.*)$", Opt);
-                if (!m.Success || Regex.IsMatch(m.Groups["col"].Value, @"^(CONSTRAINT|PRIMARY|UNIQUE|FOREIGN|CHECK)$", Opt)) { columns[i] = def; continue; }
+                Match m = Regex.Match(columns[i], @"^(?<col>\[[^\]]+\]|\w+)\s+(?<type>\w+)(?<size>\s*\([^\)]*\))?(?<rest>.*)$", Opt);
+                if (!m.Success) continue;
                 string col = m.Groups["col"].Value, type = m.Groups["type"].Value, rest = m.Groups["rest"].Value;
                 string size = Regex.Replace(m.Groups["size"].Value, @"\(\s*max\s*\)", "(-1)", Opt);
                 if (Regex.IsMatch(rest, @"\bIDENTITY\b", Opt)) { columns[i] = col + " INTEGER PRIMARY KEY AUTOINCREMENT"; continue; }
-                if (Regex.IsMatch(type, @"^n?(var)?char$|^n?text$", Opt))
-                {
-                    rest = Regex.Replace(rest, @"\bCOLLATE\s+\w+", "", Opt) + " COLLATE " + Collation;
-                }
+                if (Regex.IsMatch(type, @"^n?(var)?char$", Opt)) rest += " COLLATE " + Collation;
                 columns[i] = col + " " + type + size + rest;
             }
             return sql.Substring(0, open + 1) + "\n  " + string.Join(",\n  ", columns) + "\n)";

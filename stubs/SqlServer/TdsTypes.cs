@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 
 namespace SqlServerStandIn
 {
-    enum ColKind { Int, Bit, Decimal, DateTime, Float, NChar, NVarChar, Binary }
+    enum ColKind { Int, Bit, Decimal, DateTime, Float, NChar, NVarChar }
 
     /// <summary>The SQL Server type a result column is sent as. Size: bytes for Int, characters for text (-1 = max).</summary>
     sealed class ColType
@@ -22,7 +22,7 @@ namespace SqlServerStandIn
             Kind = kind; Size = size; Precision = precision; Scale = scale;
         }
 
-        bool IsMax { get { return (Kind == ColKind.NChar || Kind == ColKind.NVarChar) && (Size < 0 || Size > 4000) || Kind == ColKind.Binary; } }
+        bool IsMax { get { return (Kind == ColKind.NChar || Kind == ColKind.NVarChar) && (Size < 0 || Size > 4000); } }
 
         static readonly Regex Declared = new Regex(@"^\s*(\w+)\s*(?:\(\s*(-?\d+)\s*(?:,\s*(\d+)\s*)?\))?", RegexOptions.Compiled);
 
@@ -36,15 +36,12 @@ namespace SqlServerStandIn
             int s = m.Groups[3].Success ? int.Parse(m.Groups[3].Value, CultureInfo.InvariantCulture) : 0;
             switch (name)
             {
-                case "int": case "smallint": case "tinyint": return new ColType(ColKind.Int, 4);
-                case "bigint": return new ColType(ColKind.Int, 8);
+                case "int": return new ColType(ColKind.Int, 4);
                 case "bit": return new ColType(ColKind.Bit, 1);
-                case "decimal": case "numeric": return new ColType(ColKind.Decimal, 0, (byte)(n > 0 ? n : 18), (byte)s);
-                case "money": return new ColType(ColKind.Decimal, 0, 19, 4);
-                case "datetime": case "smalldatetime": case "date": return new ColType(ColKind.DateTime, 8);
-                case "float": case "real": return new ColType(ColKind.Float, 8);
+                case "decimal": return new ColType(ColKind.Decimal, 0, (byte)(n > 0 ? n : 18), (byte)s);
+                case "datetime": return new ColType(ColKind.DateTime, 8);
                 case "char": case "nchar": return new ColType(n > 0 ? ColKind.NChar : ColKind.NVarChar, n > 0 ? n : -1);
-                case "varchar": case "nvarchar": case "text": case "ntext": return new ColType(ColKind.NVarChar, n);
+                case "varchar": case "nvarchar": return new ColType(ColKind.NVarChar, n);
                 default: return null;   // INTEGER (identity keys), expressions, ...
             }
         }
@@ -52,7 +49,7 @@ namespace SqlServerStandIn
         /// <summary>The type for a column without a usable declared type, from the values SQLite gave.</summary>
         public static ColType FromValues(List<object[]> rows, int column)
         {
-            bool text = false, real = false, blob = false, big = false;
+            bool text = false, real = false, big = false;
             foreach (object[] row in rows)
             {
                 object v = row[column];
@@ -60,11 +57,9 @@ namespace SqlServerStandIn
                 if (v is long) big |= (long)v > int.MaxValue || (long)v < int.MinValue;
                 else if (v is int || v is bool) { }
                 else if (v is double || v is float || v is decimal) real = true;
-                else if (v is byte[]) blob = true;
                 else text = true;
             }
             if (text) return new ColType(ColKind.NVarChar, 4000);
-            if (blob) return new ColType(ColKind.Binary, -1);
             if (real) return new ColType(ColKind.Float, 8);
             return new ColType(ColKind.Int, big ? 8 : 4);
         }
@@ -81,7 +76,6 @@ namespace SqlServerStandIn
                 case ColKind.Decimal: w.Byte(0x6A); w.Byte(DecimalLength(Precision)); w.Byte(Precision); w.Byte(Scale); break;
                 case ColKind.DateTime: w.Byte(0x6F); w.Byte(8); break;
                 case ColKind.Float: w.Byte(0x6D); w.Byte(8); break;
-                case ColKind.Binary: w.Byte(0xA5); w.UShort(0xFFFF); break;
                 default:
                     w.Byte(IsMax ? (byte)0xE7 : Kind == ColKind.NChar ? (byte)0xEF : (byte)0xE7);
                     w.UShort(IsMax ? 0xFFFF : Size * 2);
@@ -125,9 +119,6 @@ namespace SqlServerStandIn
                 case ColKind.Decimal:
                     if (isNull) { w.Byte(0); break; }
                     WriteDecimal(w, Convert.ToDecimal(v, CultureInfo.InvariantCulture));
-                    break;
-                case ColKind.Binary:
-                    WritePlp(w, isNull ? null : v as byte[] ?? Encoding.UTF8.GetBytes(Convert.ToString(v, CultureInfo.InvariantCulture)));
                     break;
                 default:
                     string s = isNull ? null : v is DateTime ? FormatDate((DateTime)v) : Convert.ToString(v, CultureInfo.InvariantCulture);
@@ -181,23 +172,16 @@ namespace SqlServerStandIn
             byte type = r.ReadByte();
             switch (type)
             {
-                case 0x30: return (long)r.ReadByte();          // tinyint
-                case 0x32: return r.ReadByte() != 0;           // bit
-                case 0x34: return (long)r.ReadInt16();         // smallint
-                case 0x38: return (long)r.ReadInt32();         // int
-                case 0x7F: return r.ReadInt64();               // bigint
-                case 0x3B: return (double)r.ReadSingle();      // real
-                case 0x3E: return r.ReadDouble();              // float
-                case 0x3D: return ReadDateTime(r);             // datetime
                 case 0x26: case 0x68: case 0x6D: case 0x6F:    // intn, bitn, floatn, datetimen
                 {
                     r.ReadByte();
                     int n = r.ReadByte();
                     if (n == 0) return null;
                     if (type == 0x68) return r.ReadByte() != 0;
-                    if (type == 0x6F) return n == 8 ? ReadDateTime(r) : BaseDate.AddDays(r.ReadUInt16()).AddMinutes(r.ReadUInt16());
-                    if (type == 0x6D) return n == 4 ? (double)r.ReadSingle() : r.ReadDouble();
-                    return n == 1 ? r.ReadByte() : n == 2 ? r.ReadInt16() : n == 4 ? r.ReadInt32() : r.ReadInt64();
+                    if (type == 0x6F) return ReadDateTime(r);
+                    // (long and double: the browse dialog's Int64 and Double search values)
+                    if (type == 0x6D) return r.ReadDouble();
+                    return n == 4 ? r.ReadInt32() : r.ReadInt64();
                 }
                 case 0x6A: case 0x6C:                          // decimal, numeric
                 {
@@ -218,11 +202,6 @@ namespace SqlServerStandIn
                     byte[] bytes = max == 0xFFFF ? ReadPlp(r) : ReadShortBytes(r);
                     if (bytes == null) return null;
                     return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(bytes) : Ansi.GetString(bytes);
-                }
-                case 0xA5: case 0xAD:                          // varbinary, binary
-                {
-                    int max = r.ReadUInt16();
-                    return max == 0xFFFF ? ReadPlp(r) : ReadShortBytes(r);
                 }
                 default:
                     throw new NotSupportedException("parameter type 0x" + type.ToString("X2") + " is not supported by the stand-in");

@@ -155,7 +155,7 @@ namespace MicroFour.StrataFrame.Business
         public string Description { get; private set; }
     }
 
-    public class BrokenRulesCollection : IEnumerable<BrokenRule>
+    public class BrokenRulesCollection
     {
         readonly List<BrokenRule> rules = new List<BrokenRule>();
 
@@ -163,7 +163,5 @@ namespace MicroFour.StrataFrame.Business
         public BrokenRule[] ToArray() { return rules.ToArray(); }
         internal void Add(BrokenRule rule) { rules.Add(rule); }
         internal void Clear() { rules.Clear(); }
-        public IEnumerator<BrokenRule> GetEnumerator() { return rules.GetEnumerator(); }
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return rules.GetEnumerator(); }
     }
 }

@@ -17,8 +17,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
     /// <summary>How a text search field matches: LIKE '%v%', 'v%', '%v', or = v.</summary>
     public enum BrowseDialogAllSearchTypes { Contains, BeginsWith, EndsWith, Exact }
 
-    /// <summary>IgnoreTime: a date search field matches the whole day (from midnight to the next).</summary>
-    public enum BrowseDialogDateTimeAction { None, IgnoreTime }
+    public enum BrowseDialogDateTimeAction { None }
 
     public class BrowseColumnItem
     {
@@ -41,9 +40,10 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
 
     /// <summary>
     /// A search field of the dialog. A text field (FieldType String and kin) matches in its search style;
-    /// any other type matches the value converted to that type with =. OverrideFieldType,
-    /// PopulationDataSourceSettings, SecurityKey, TopMostText and TopMostValue are kept but unused: the
-    /// stand-in has no drop-down search fields and no field security.
+    /// any other type matches the value converted to that type with =. FieldMask, IgnoreInitialValueIfNotVisible,
+    /// OverrideFieldType, PopulationDataSourceSettings, SecurityKey, TextMaskFormat, TimeAction, TopMostText,
+    /// TopMostValue and Visible are kept but unused: the project asks for visible, unmasked text boxes, and
+    /// the stand-in has no drop-down search fields and no field security.
     /// </summary>
     public class SearchFieldItem
     {
@@ -51,7 +51,6 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         public bool AllowAdvanced { get; set; }
         public BrowseDialogAllSearchTypes DefaultSearchStyle { get; set; }
         public string FieldLabelText { get; set; } = "";
-        /// <summary>A MaskedTextBox mask for the input; blank for free text.</summary>
         public string FieldMask { get; set; } = "";
         public string FieldName { get; set; } = "";
         public DbType FieldType { get; set; } = DbType.String;
@@ -67,7 +66,6 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         public BrowseDialogDateTimeAction TimeAction { get; set; }
         public string TopMostText { get; set; } = "";
         public object TopMostValue { get; set; }
-        /// <summary>A hidden field still searches on its initial value unless IgnoreInitialValueIfNotVisible.</summary>
         public bool Visible { get; set; } = true;
     }
 
@@ -98,7 +96,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
         class SearchInput
         {
             public SearchFieldItem Field;
-            public WF.TextBoxBase Box;
+            public WF.TextBox Box;
             public WF.ComboBox Style;
         }
 
@@ -172,23 +170,12 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
             int y = 8;
             foreach (SearchFieldItem field in SearchFields)
             {
-                string initial = field.Visible || !field.IgnoreInitialValueIfNotVisible ? Convert.ToString(field.InitialValue, CultureInfo.CurrentCulture) : "";
-                WF.TextBoxBase box = field.FieldMask.Length > 0
-                    ? (WF.TextBoxBase)new WF.MaskedTextBox(field.FieldMask) { TextMaskFormat = field.TextMaskFormat }
-                    : new WF.TextBox();
-                box.Name = "txt" + field.Key;
-                box.Text = initial ?? "";
-                box.Enabled = field.InitiallyEnabled;
-                box.Visible = field.Visible;
+                WF.TextBox box = new WF.TextBox { Name = "txt" + field.Key, Enabled = field.InitiallyEnabled };
+                box.Text = Convert.ToString(field.InitialValue, CultureInfo.CurrentCulture);
                 box.SetBounds(140, y, 220, 20);
                 box.KeyDown += (s, e) => { if (e.KeyCode == WF.Keys.Enter) { e.SuppressKeyPress = true; Search(); } };
                 SearchInput input = new SearchInput { Field = field, Box = box };
                 searchPanel.Controls.Add(box);
-                if (!field.Visible)
-                {
-                    inputs.Add(input);
-                    continue;
-                }
                 searchPanel.Controls.Add(new WF.Label { Name = "lbl" + field.Key, Text = field.FieldLabelText, AutoSize = false, Bounds = new Rectangle(8, y + 3, 128, 18) });
                 if (field.AllowAdvanced && IsText(field.FieldType))
                 {
@@ -278,15 +265,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
                         return;
                     }
                     command.Parameters.AddWithValue(name, value);
-                    if (value is DateTime && field.TimeAction == BrowseDialogDateTimeAction.IgnoreTime)
-                    {
-                        command.Parameters[name].Value = ((DateTime)value).Date;
-                        string next = "@p" + command.Parameters.Count;
-                        command.Parameters.AddWithValue(next, ((DateTime)value).Date.AddDays(1));
-                        tests.Add(column + " >= " + name + " AND " + column + " < " + next);
-                    }
-                    else
-                        tests.Add(column + " = " + name);
+                    tests.Add(column + " = " + name);
                 }
                 command.CommandText = "SELECT * FROM " + bo.TableNameAndSchema + (tests.Count > 0 ? " WHERE " + string.Join(" AND ", tests) : "");
                 bo.FillDataTable(command);
