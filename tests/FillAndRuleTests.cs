@@ -147,6 +147,13 @@ namespace Kernel.Tests
             Assert.Equal(SaveUndoResult.FailedValidation, cma.Save());
             Assert.Equal(new[] { "CMA_BNKREF: This Bank Code already exists on the Bank Master File", "CMA_NAME: Bank Name cannot be empty" }, Rules(cma));
 
+            // Beside the saved row it duplicates, the new row's own name is still checked.
+            cma = new CmaBO();
+            cma.CmaFillByBnkref("T4D1");
+            AddCma(cma, "T4D1", "", "T4DC", "T4DA");
+            Assert.Equal(SaveUndoResult.FailedValidation, cma.Save());
+            Assert.Contains("CMA_NAME: Bank Name cannot be empty", Rules(cma));
+
             cma = new CmaBO();
             AddCma(cma, "", "T4 Blank", "T4DC", "T4DA");
             Assert.Equal(SaveUndoResult.FailedValidation, cma.Save());

@@ -298,7 +298,7 @@ namespace Kernel_BOLibrary
             // written. Single quotes are doubled so a code such as O'B becomes 'O''B' and stays
             // one literal in the filter expression. The key is an integer and needs no quoting.
             string filterclausetocheck = "CMA_PK <> " + this.CMA_PK.ToString() + " AND CMA_bnkref = '" + this.CMA_BNKREF.Replace("'", "''") + "'";
-            if (this.Seek(filterclausetocheck))
+            if (this.CurrentRow.Table.Select(filterclausetocheck).Length > 0)
             {
                 this.AddBrokenRule("CMA_BNKREF", "Bank Code duplicate this session");
             }
