@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Linq;
 using Kernel_BOLibrary;
 using Xunit;
 
@@ -29,6 +31,18 @@ namespace Kernel.Tests
             Assert.Equal(1, found.Count);
             Assert.Equal(pk, found.KBA_PK);
             Assert.Equal(7m, found.KBA_TOTSTK);
+        }
+
+        [Fact]
+        public void GrdFillsByNameInSequenceOrder()
+        {
+            GrdBO grd = new GrdBO();
+            foreach (int seq in new[] { 2, 1 }) { grd.Add(); grd.GRD_NAME = "T3G"; grd.GRD_SEQ = seq; }
+            grd.Save();
+
+            GrdBO found = new GrdBO();
+            found.GrdFillByName("T3G");
+            Assert.Equal(new[] { 1, 2 }, found.CurrentDataTable.Rows.Cast<DataRow>().Select(r => (int)r["GRD_SEQ"]));
         }
 
         [Fact]

@@ -86,7 +86,7 @@ namespace Kernel_BOLibrary
 		public void GrdFillByName(string myName)
 		{
 			System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand();
-			myCommand.CommandText = "Select * from Grd where RTRIM(GRD_NAME) = @GRD_NAME ORDER BY GRD_SEQ_shouldGive_error";
+			myCommand.CommandText = "Select * from Grd where RTRIM(GRD_NAME) = @GRD_NAME ORDER BY GRD_SEQ";
 			myCommand.Parameters.Add("@GRD_NAME", System.Data.SqlDbType.Char);
 			// GRD_NAME is fixed-width (20 characters), so stored values come back padded with
 			// trailing spaces. Both sides are right-trimmed so that "ORDERS" and "ORDERS" padded
