@@ -211,6 +211,13 @@ namespace Kernel.Tests
             back.IdeBO_UpdateStock(back, (ItrBO)back.ParentBusinessObject, new ItrBO(), order);
             Assert.Equal("2/-3", stock());
             Assert.Equal("-3 T8SV T8L;5 T8SR T8L", history());
+
+            // A stock update that fails leaves no transaction open: the next one still moves the stock.
+            Db.Scalar("INSERT INTO KBA (KBA_STKREF, KBA_LOC) VALUES (@p0, @p1)", "T8K", "T8L");
+            IdeBO none = Sale("T8SR", 500, "T8K", 1m);
+            Assert.Throws<InvalidCastException>(() => none.IdeBO_UpdateStock(none, (ItrBO)none.ParentBusinessObject, null, null));
+            back.IdeBO_UpdateStock(back, (ItrBO)back.ParentBusinessObject, null, null);
+            Assert.Equal("7/-3", stock());
         }
 
         [Fact]

@@ -595,6 +595,8 @@ namespace Kernel_BOLibrary
 
                     myKba = new KbaBO();
                     TransactionBegin("", System.Data.IsolationLevel.Serializable);
+                    try
+                    {
                     myKba.KbaFillByStkrefLoc(myIdeRecord.IDE_STKREF, myItrToUse.ITR_LOC); // locks the row
                     if (myKba.Count == 0)
                     {
@@ -608,6 +610,12 @@ namespace Kernel_BOLibrary
                     myKba.Save(true);
                     
                    TransactionCommit("");
+                    }
+                    catch
+                    {
+                        TransactionRollback("");
+                        throw;
+                    }
                     if (decTotQty == 0)
                     { //do not want to log no change to stock
                         continue;

@@ -573,7 +573,7 @@ namespace MicroFour.StrataFrame.Business
 
         /// <summary>
         /// Opens one connection and transaction on the data source that every business object's
-        /// fills, saves and commands on this thread use until TransactionCommit.
+        /// fills, saves and commands on this thread use until TransactionCommit or TransactionRollback.
         /// </summary>
         public static void TransactionBegin(string dataSourceKey, IsolationLevel isolationLevel)
         {
@@ -595,13 +595,24 @@ namespace MicroFour.StrataFrame.Business
 
         public static void TransactionCommit(string dataSourceKey)
         {
+            EndTransaction(dataSourceKey, true);
+        }
+
+        public static void TransactionRollback(string dataSourceKey)
+        {
+            EndTransaction(dataSourceKey, false);
+        }
+
+        static void EndTransaction(string dataSourceKey, bool commit)
+        {
             SharedTransaction shared;
             if (transactions == null || !transactions.TryGetValue(dataSourceKey, out shared))
                 throw new InvalidOperationException("No transaction is open on data source '" + dataSourceKey + "'.");
             transactions.Remove(dataSourceKey);
             try
             {
-                shared.Transaction.Commit();
+                if (commit) shared.Transaction.Commit();
+                else shared.Transaction.Rollback();
             }
             finally
             {
