@@ -182,6 +182,14 @@ namespace Kernel.Tests
                 itr.ItrBO_UpdateBalance(itr);
             }
             Assert.Equal(130m, Balance("T8BAL"));
+
+            // A posting that fails leaves no transaction open: the next one still moves the balance.
+            Db.Scalar("INSERT INTO SMA (SMA_CUSREF) VALUES (@p0)", "T8NOBAL");
+            itr.ITR_SHORT = "T8PA"; itr.ITR_TOTVAL = 20m; itr.ITR_CUSREF = "T8NOBAL";
+            Assert.Throws<InvalidCastException>(() => itr.ItrBO_UpdateBalance(itr));
+            itr.ITR_CUSREF = "T8BAL";
+            itr.ItrBO_UpdateBalance(itr);
+            Assert.Equal(150m, Balance("T8BAL"));
         }
 
         [Fact]

@@ -231,6 +231,8 @@ namespace Kernel_BOLibrary
           // concurrent postings cannot both read the same old SMA_BALOS and lose an update.
           BusinessLayer.TransactionBegin("", IsolationLevel.Serializable);
           
+          try
+          {
           MyKBA.SmaFillByCusref( myItr.ITR_CUSREF);
           
           // If no customer matches, the transaction is still committed with nothing changed and
@@ -243,6 +245,12 @@ namespace Kernel_BOLibrary
               MyKBA.Save(true);
           }
           BusinessLayer.TransactionCommit("");
+          }
+          catch
+          {
+              BusinessLayer.TransactionRollback("");
+              throw;
+          }
            
           return;
 
