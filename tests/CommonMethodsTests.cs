@@ -159,6 +159,11 @@ namespace Kernel.Tests
             Assert.Equal(1, TALVITEC001.GenerateUniqueKey("T4KEY2"));
             Assert.Equal(3, TALVITEC001.GenerateUniqueKey("T4KEY"));
             Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT UNI_PREVKEY FROM UNI WHERE UNI_NAME = @p0", "T4KEY")));
+
+            // A counter that fails leaves no transaction open: the next key is still given out.
+            Db.Scalar("INSERT INTO UNI (UNI_NAME) VALUES (@p0)", "T4KEYNULL");
+            Assert.Throws<InvalidCastException>(() => TALVITEC001.GenerateUniqueKey("T4KEYNULL"));
+            Assert.Equal(4, TALVITEC001.GenerateUniqueKey("T4KEY"));
         }
 
         [Fact]

@@ -414,14 +414,22 @@ namespace TALVITECCommon
         { // USAGE List Name .... EG "ITABDOC1" , Customer Name "CUSTOMER"                        
             BusinessLayer.TransactionBegin("", System.Data.IsolationLevel.Serializable);
             UniBO myBo = new UniBO();
-            myBo.UniFillByTable(myName);
-            if (myBo.Count == 0)
+            try
             {
-                myBo.Add(); myBo.UNI_NAME = myName; myBo.UNI_PREVKEY = 1;
+                myBo.UniFillByTable(myName);
+                if (myBo.Count == 0)
+                {
+                    myBo.Add(); myBo.UNI_NAME = myName; myBo.UNI_PREVKEY = 1;
+                }
+                else myBo.UNI_PREVKEY = myBo.UNI_PREVKEY + 1;
+                myBo.Save(true);
+                BusinessLayer.TransactionCommit("");
             }
-            else myBo.UNI_PREVKEY = myBo.UNI_PREVKEY + 1;
-            myBo.Save(true);
-            BusinessLayer.TransactionCommit("");
+            catch
+            {
+                BusinessLayer.TransactionRollback("");
+                throw;
+            }
             return myBo.UNI_PREVKEY;
         }
         public static void MoveSmaToItr(Kernel_BOLibrary.SmaBO mySma, Kernel_BOLibrary.ItrBO myItr, string myType)
