@@ -20,6 +20,11 @@ namespace Kernel.Tests
             Assert.Equal("Z", vat.GetVatCode(1));
             Assert.Equal(50.0, vat.GetVatGood(1));
             Assert.Equal(" ", vat.GetVatCode(2));
+
+            // Codes past the first ten keep their totals too.
+            for (int i = 2; i <= 10; i++) vat.VatUpdate("V" + i, 5.0, i, 1.0);
+            Assert.Equal("V10", vat.GetVatCode(10));
+            Assert.Equal(10.0, vat.GetVatGood(10));
         }
     }
 }

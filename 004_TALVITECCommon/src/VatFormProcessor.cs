@@ -11,7 +11,7 @@ namespace TALVITECCommon
 {
 
     /// <summary>
-    /// Collects goods and VAT totals for up to ten distinct VAT codes.
+    /// Collects goods and VAT totals for distinct VAT codes, starting with ten slots.
     /// </summary>
     public class VatFormProcessor
     {
@@ -32,7 +32,7 @@ namespace TALVITECCommon
         }
         /// <summary>
         /// The first call for a code fixes its rate; later calls only add to its totals. An
-        /// eleventh distinct code finds no free slot, so IndexOf returns -1.
+        /// eleventh distinct code finds no free slot, so a new slot is added.
         /// </summary>
         public void VatUpdate(string vatCode, double vatRate, double vatGood, double vatVal)
         {
@@ -40,6 +40,10 @@ namespace TALVITECCommon
             if (rowNum == -1)
             {  //New Vat Rate needed
                 rowNum = vatCodes.IndexOf(" ");
+                if (rowNum == -1)
+                {
+                    rowNum = vatCodes.Add(" "); vatRates.Add(0.0); vatGoods.Add(0.0); vatVals.Add(0.0);
+                }
                 vatCodes[rowNum] = vatCode.Trim();
                 vatRates[rowNum] = vatRate;
             }
