@@ -225,7 +225,7 @@ namespace Kernel_BOLibrary
           }
           
           
-          SmaBO MyKBA = new SmaBO();
+          SmaBO MySma = new SmaBO();
 
           // The customer row is read and written inside one serializable transaction so that
           // concurrent postings cannot both read the same old SMA_BALOS and lose an update.
@@ -233,16 +233,16 @@ namespace Kernel_BOLibrary
           
           try
           {
-          MyKBA.SmaFillByCusref( myItr.ITR_CUSREF);
+          MySma.SmaFillByCusref( myItr.ITR_CUSREF);
           
           // If no customer matches, the transaction is still committed with nothing changed and
           // the balance move is dropped silently.
-          if(MyKBA.Count > 0)
+          if(MySma.Count > 0)
           {
-              MyKBA.SMA_BALOS = MyKBA.SMA_BALOS + myTotal;
+              MySma.SMA_BALOS = MySma.SMA_BALOS + myTotal;
               // Save is called inside the transaction opened above, so the commit on the next step
               // makes it permanent.
-              MyKBA.Save(true);
+              MySma.Save(true);
           }
           BusinessLayer.TransactionCommit("");
           }
