@@ -571,22 +571,22 @@ namespace Kernel_BOLibrary
 			// This is the only map that also holds CUSTOM_FIELD, so it has 16 entries against 15
 			// everywhere else. CUSTOM_FIELD has no column, descriptor or property behind it.
 			_FieldEnums = new BusinessLayerFieldEnumDictionary(16);
-			_FieldEnums.Add("DOC_PK", (DocBOFieldNames)DocBOFieldNames.DOC_PK);
-			_FieldEnums.Add("DOC_SHORT", (DocBOFieldNames)DocBOFieldNames.DOC_SHORT);
-			_FieldEnums.Add("DOC_MODULE", (DocBOFieldNames)DocBOFieldNames.DOC_MODULE);
-			_FieldEnums.Add("DOC_TYPE", (DocBOFieldNames)DocBOFieldNames.DOC_TYPE);
-			_FieldEnums.Add("DOC_DESCR", (DocBOFieldNames)DocBOFieldNames.DOC_DESCR);
-			_FieldEnums.Add("DOC_FORMTYPE", (DocBOFieldNames)DocBOFieldNames.DOC_FORMTYPE);
-			_FieldEnums.Add("DOC_STAGE", (DocBOFieldNames)DocBOFieldNames.DOC_STAGE);
-			_FieldEnums.Add("DOC_POST", (DocBOFieldNames)DocBOFieldNames.DOC_POST);
-			_FieldEnums.Add("DOC_UFREE", (DocBOFieldNames)DocBOFieldNames.DOC_UFREE);
-			_FieldEnums.Add("DOC_CUSORD", (DocBOFieldNames)DocBOFieldNames.DOC_CUSORD);
-			_FieldEnums.Add("DOC_SUPORD", (DocBOFieldNames)DocBOFieldNames.DOC_SUPORD);
-			_FieldEnums.Add("DOC_LACOST", (DocBOFieldNames)DocBOFieldNames.DOC_LACOST);
-			_FieldEnums.Add("DOC_AVCOST", (DocBOFieldNames)DocBOFieldNames.DOC_AVCOST);
-			_FieldEnums.Add("DOC_STCOST", (DocBOFieldNames)DocBOFieldNames.DOC_STCOST);
-			_FieldEnums.Add("DOC_BNKREF", (DocBOFieldNames)DocBOFieldNames.DOC_BNKREF);
-			_FieldEnums.Add("CUSTOM_FIELD", (DocBOFieldNames)DocBOFieldNames.CUSTOM_FIELD);
+			_FieldEnums.Add("DOC_PK", DocBOFieldNames.DOC_PK);
+			_FieldEnums.Add("DOC_SHORT", DocBOFieldNames.DOC_SHORT);
+			_FieldEnums.Add("DOC_MODULE", DocBOFieldNames.DOC_MODULE);
+			_FieldEnums.Add("DOC_TYPE", DocBOFieldNames.DOC_TYPE);
+			_FieldEnums.Add("DOC_DESCR", DocBOFieldNames.DOC_DESCR);
+			_FieldEnums.Add("DOC_FORMTYPE", DocBOFieldNames.DOC_FORMTYPE);
+			_FieldEnums.Add("DOC_STAGE", DocBOFieldNames.DOC_STAGE);
+			_FieldEnums.Add("DOC_POST", DocBOFieldNames.DOC_POST);
+			_FieldEnums.Add("DOC_UFREE", DocBOFieldNames.DOC_UFREE);
+			_FieldEnums.Add("DOC_CUSORD", DocBOFieldNames.DOC_CUSORD);
+			_FieldEnums.Add("DOC_SUPORD", DocBOFieldNames.DOC_SUPORD);
+			_FieldEnums.Add("DOC_LACOST", DocBOFieldNames.DOC_LACOST);
+			_FieldEnums.Add("DOC_AVCOST", DocBOFieldNames.DOC_AVCOST);
+			_FieldEnums.Add("DOC_STCOST", DocBOFieldNames.DOC_STCOST);
+			_FieldEnums.Add("DOC_BNKREF", DocBOFieldNames.DOC_BNKREF);
+			_FieldEnums.Add("CUSTOM_FIELD", DocBOFieldNames.CUSTOM_FIELD);
 
 
 			// These are the char widths of the columns, and the int columns carry 0. A change of

@@ -605,7 +605,7 @@ namespace Kernel_BOLibrary
 			// OnCheckFieldSecurity casts back to that exact type. A derived class that overrides
 			// this method must return that type or a subclass of it, or raising the event throws
 			// InvalidCastException.
-			return (CheckFieldSecurityEventArgsBase)new CheckFieldSecurityEventArgs<ScoBOFieldNames>(Field, CustomField, PermissionKey, Perm);
+			return new CheckFieldSecurityEventArgs<ScoBOFieldNames>(Field, CustomField, PermissionKey, Perm);
 		}
 
         /// <summary>

@@ -273,7 +273,7 @@ namespace TALVITECCommon
         public static void BoSetDefaults(MicroFour.StrataFrame.Business.BusinessLayer myBO)
         {
             string myprop, mytype;
-            string thisTable = myBO.TableName.ToString().ToUpper().Trim();
+            string thisTable = myBO.TableName.ToUpper().Trim();
 
             Kernel_BOLibrary.TbdBO TblProps = new Kernel_BOLibrary.TbdBO();
             TblProps.TbdFillByCodeAndValue("TABDEF", thisTable);   //setting table field defaults
@@ -394,12 +394,12 @@ namespace TALVITECCommon
         /// </summary>
         public static int PerAdd(int myPeriod, int myPeriodsToAdd, int myPeriodsInYear)
         {
-            int myyear = (int)(myPeriod / 100);
+            int myyear = myPeriod / 100;
             int myMonth = myPeriod % 100;
             myMonth = myMonth + myPeriodsToAdd;
             if (myMonth > myPeriodsInYear)
             {
-                myyear = myyear + (int)((myMonth - 1) / myPeriodsInYear);
+                myyear = myyear + (myMonth - 1) / myPeriodsInYear;
                 myMonth = (myMonth - 1) % myPeriodsInYear + 1;
             }
             return (myyear * 100) + myMonth;
