@@ -27,8 +27,14 @@ namespace TALVITECCommon
         {
             for (int i = 0; i < 10; i++)
             {
-                vatCodes.Add(" "); vatRates.Add(0.0); vatGoods.Add(0.0); vatVals.Add(0.0);
+                AddFreeSlot();
             }
+        }
+        /// <summary>Adds a free slot to all four lists together and returns its index.</summary>
+        private int AddFreeSlot()
+        {
+            vatRates.Add(0.0); vatGoods.Add(0.0); vatVals.Add(0.0);
+            return vatCodes.Add(" ");
         }
         /// <summary>
         /// The first call for a code fixes its rate; later calls only add to its totals. An
@@ -40,10 +46,7 @@ namespace TALVITECCommon
             if (rowNum == -1)
             {  //New Vat Rate needed
                 rowNum = vatCodes.IndexOf(" ");
-                if (rowNum == -1)
-                {
-                    rowNum = vatCodes.Add(" "); vatRates.Add(0.0); vatGoods.Add(0.0); vatVals.Add(0.0);
-                }
+                if (rowNum == -1) rowNum = AddFreeSlot();
                 vatCodes[rowNum] = vatCode.Trim();
                 vatRates[rowNum] = vatRate;
             }
