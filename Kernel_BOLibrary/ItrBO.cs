@@ -52,9 +52,8 @@ namespace Kernel_BOLibrary
       {
           ItrBO myItr = new ItrBO();
           SqlCommand myCommand = new SqlCommand();
-          // Only stages below 700 are selected, so the stage 700 test further down never matches
-          // and expVal always comes back 0.
-          myCommand.CommandText = "Select Itr_Stage,Itr_TotVal from ITR WHERE ITR_CUSREF = @CusRef AND ITR_STAGE <  700 ";
+          // Stages up to and including 700 are selected; stage 700 is totalled as expVal.
+          myCommand.CommandText = "Select Itr_Stage,Itr_TotVal from ITR WHERE ITR_CUSREF = @CusRef AND ITR_STAGE <= 700 ";
           myCommand.Parameters.AddWithValue("@CusRef", cusref.Trim());
           myItr.FillDataTable(myCommand);
           // Outputs are set only after the fill, so a failing query leaves them unassigned to the
@@ -103,7 +102,7 @@ namespace Kernel_BOLibrary
           ItrBO myItr = new ItrBO();
           SqlCommand myCommand = new SqlCommand();
           // Only posted transactions (stage 700 and above) with a nonzero outstanding balance are
-          // aged; stages below 700 are totalled by ItrGetOsValues instead.
+          // aged; ItrGetOsValues totals stages up to 700 by value instead.
           myCommand.CommandText = "Select Itr_Balos,Itr_Period from ITR WHERE ITR_CUSREF = @CusRef AND ITR_STAGE >= 700 AND ITR_BALOS <> 0 ";
           myCommand.Parameters.AddWithValue("@CusRef", cusref.Trim());
           myItr.FillDataTable(myCommand);

@@ -111,7 +111,7 @@ namespace Kernel.Tests
 
             decimal ord, des, inv, exp, csh;
             new ItrBO().ItrGetOsValues("T8OS", out ord, out des, out inv, out exp, out csh);
-            Assert.Equal(new[] { 3m, 24m, 160m, 0m, 64m }, new[] { ord, des, inv, exp, csh });
+            Assert.Equal(new[] { 3m, 24m, 160m, 256m, 64m }, new[] { ord, des, inv, exp, csh });
         }
 
         [Fact]
